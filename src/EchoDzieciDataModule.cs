@@ -2,12 +2,7 @@ using System;
 using System.Text;
 using System.Globalization;
 
-using Core;
-using Echo;
-using Echo.Common;
-using Echo.Printing;
-using Echo.Dorosly;
-using Echo.Common.Controls;
+using Lormebex.Common;
 
 namespace Lormebex.EchoDzieci
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Mirilix_1;
-using EchoDzieci2;
-using Core;
+using Lormebex.Common;
 
 namespace Lormebex.EchoDzieci
 {
