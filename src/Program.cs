@@ -21,8 +21,9 @@ namespace Lormebex.EchoDzieci
 		}
 
 		/// <summary>
-		/// The main window of a new exam: the module's pages as tabs and one command that shows
-		/// the report. Closing the window disposes the module.
+		/// The main window of a new exam: the module's pages as tabs, a command that shows the
+		/// report and one that prints it (Mono's print preview has no working print button).
+		/// Closing the window disposes the module.
 		/// </summary>
 		public static Form CreateWindow(AbstractModule module)
 		{
@@ -50,14 +51,19 @@ namespace Lormebex.EchoDzieci
 			preview.Text = "Podgląd wydruku";
 			preview.Dock = DockStyle.Top;
 			preview.Click += delegate { ShowPreview(module); };
+			Button print = new Button();
+			print.Text = "Drukuj";
+			print.Dock = DockStyle.Top;
+			print.Click += delegate { CreateReport(module).Print(); };
 			window.Controls.Add(module.Control);
+			window.Controls.Add(print);
 			window.Controls.Add(preview);
 			window.FormClosed += delegate { module.Dispose(); };
 			return window;
 		}
 
 		/// <summary>
-		/// The report of the form's values; the print preview's own button prints it.
+		/// The report of the form's values, for the print preview and the printer.
 		/// </summary>
 		public static PrintDocument CreateReport(AbstractModule module)
 		{
@@ -65,8 +71,19 @@ namespace Lormebex.EchoDzieci
 			Render render = module.Data.FillRender(new Render());
 			PrintDocument document = new PrintDocument();
 			document.DocumentName = module.Data.NazwaBadania();
+			bool printer = false;
+			document.BeginPrint += delegate(object sender, PrintEventArgs e)
+			{
+				printer = e.PrintAction != PrintAction.PrintToPreview;
+			};
 			document.PrintPage += delegate(object sender, PrintPageEventArgs e)
 			{
+				// Mono draws text on a printer's page in points (1/72 in), not in the page's
+				// hundredths of an inch; its preview is right.
+				if (printer && Type.GetType("Mono.Runtime") != null)
+				{
+					e.Graphics.ScaleTransform(0.72f, 0.72f);
+				}
 				e.HasMorePages = render.PrintPage(e.Graphics, e.MarginBounds);
 			};
 			return document;

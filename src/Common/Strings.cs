@@ -49,7 +49,7 @@ namespace Lormebex.Common
 			public static readonly string[] BO_ZYLY_SPLYW = { "nadsercowy", "śródsercowy", "podsercowy", "mieszany" };
 
 			// Page4
-			public static readonly string[] PRZ_WIElKOSC = { "prawidłowa", "powiększony", "mały" };
+			public static readonly string[] PRZ_WIElKOSC = { "prawidłowa", "powiększona", "mała" };
 
 			// Page5
 			public static readonly string[] LK_PRZEGRODA = { "prawidłowa", "przerost", "przerost asymetryczny", "ścieńczała", "inna" };
