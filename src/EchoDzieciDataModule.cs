@@ -1586,7 +1586,7 @@ namespace Lormebex.EchoDzieci
 			val = GetInt(LK_PRZEGRODA_CIAGLA_KEY);
 			if (val == 1)
 			{
-				render.Write(", ciągła.");
+				render.Write(", ciągła. ");
 			}
 			if (val == 2)
 			{
@@ -2176,7 +2176,7 @@ namespace Lormebex.EchoDzieci
 				}
 				if (!EmptyVal(ZA_GRAD_MAX_KEY))
 				{
-					render.Write("Gradient: maksymalny " + GetDouble(ZA_GRAD_MAX_KEY).ToString("0.##", c) + "\u00A0mmHg.");
+					render.Write("Gradient: maksymalny " + GetDouble(ZA_GRAD_MAX_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
 				}
 				if (!EmptyVal(ZA_POLE_KEY))
 				{

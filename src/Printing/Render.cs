@@ -46,11 +46,12 @@ namespace Lormebex.Printing
 
 		/// <summary>
 		/// Adds text at the current position; lines wrap at ordinary spaces only, so a no-break
-		/// space keeps a number with its unit.
+		/// space keeps a number with its unit. An underscore prints as such a space: the report
+		/// joins the words of an underlined finding with it.
 		/// </summary>
 		public void Write(string text)
 		{
-			Add(text, font);
+			Add(text.Replace('_', '\u00A0'), font);
 		}
 
 		public void NewLine()
