@@ -1,4 +1,3 @@
-
 namespace Lormebex.Common
 {
 	/// <summary>

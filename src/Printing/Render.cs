@@ -132,6 +132,11 @@ namespace Lormebex.Printing
 				}
 				else if (item.Text == RESET_MARGIN)
 				{
+					// At the start of a line the position moves back with the edge.
+					if (x == left)
+					{
+						x = bounds.Left;
+					}
 					left = bounds.Left;
 				}
 				else if (item.Text == NEW_LINE)

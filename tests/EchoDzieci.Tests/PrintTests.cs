@@ -56,8 +56,8 @@ namespace Lormebex.EchoDzieci.Tests
 			{
 				render.Write("Słowa, które się nie mieszczą w jednym wierszu. ");
 			}
-			render.ResetMargin();
 			render.NewLine();
+			render.ResetMargin();
 			render.Write("Koniec");
 
 			List<Render.Run> runs = Exam.Layout(render)[0];
