@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading;
 using System.Drawing.Printing;
 using Lormebex.Printing;
 using Xunit;
@@ -32,7 +35,7 @@ namespace Lormebex.EchoDzieci.Tests
 		}
 
 		[Fact]
-		public void ReportPrintsAsTheDocumentOfTheExam()
+		public void ReportShowsInThePreviewAndPrintsOnThePrinter()
 		{
 			EchoDzieciModule module = Exam.Open();
 			PrintDocument document = Program.CreateReport(module);
@@ -43,6 +46,17 @@ namespace Lormebex.EchoDzieci.Tests
 
 			Assert.Equal("Echokardiografia dzieci", document.DocumentName);
 			Assert.Single(controller.GetPreviewPageInfo());
+
+			// The default printer is the PDF printer of stubs/pdf-printer.sh.
+			string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+			int printed = Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
+			document = Program.CreateReport(module);
+			document.Print();
+			for (int i = 0; i < 60 && (!Directory.Exists(folder) || Directory.GetFiles(folder).Length == printed); i++)
+			{
+				Thread.Sleep(500);
+			}
+			Assert.Equal(printed + 1, Directory.GetFiles(folder).Length);
 		}
 
 		[Fact]
