@@ -142,49 +142,49 @@ namespace Lormebex.EchoDzieci
 			// 
 			radioButton1.Checked = true;
 			radioButton1.Location = new Point(0, 0);
-			radioButton1.Size = new Size(88, 24);
+			radioButton1.Size = new Size(100, 24);
 			radioButton1.TabIndex = 0;
 			radioButton1.Text = "prawidłowa";
 			// 
 			// radioButton2
 			// 
-			radioButton2.Location = new Point(88, 0);
-			radioButton2.Size = new Size(160, 24);
+			radioButton2.Location = new Point(104, 0);
+			radioButton2.Size = new Size(176, 24);
 			radioButton2.TabIndex = 1;
 			radioButton2.Text = "powiększona nieznacznie";
 			// 
 			// radioButton3
 			// 
-			radioButton3.Location = new Point(248, 0);
-			radioButton3.Size = new Size(168, 24);
+			radioButton3.Location = new Point(284, 0);
+			radioButton3.Size = new Size(184, 24);
 			radioButton3.TabIndex = 2;
 			radioButton3.Text = "powiększona umiarkowanie";
 			// 
 			// radioButton4
 			// 
-			radioButton4.Location = new Point(416, 0);
-			radioButton4.Size = new Size(152, 24);
+			radioButton4.Location = new Point(472, 0);
+			radioButton4.Size = new Size(160, 24);
 			radioButton4.TabIndex = 3;
 			radioButton4.Text = "powiększona znacznie";
 			// 
 			// radioButton5
 			// 
-			radioButton5.Location = new Point(568, 0);
-			radioButton5.Size = new Size(56, 24);
+			radioButton5.Location = new Point(0, 24);
+			radioButton5.Size = new Size(64, 24);
 			radioButton5.TabIndex = 4;
 			radioButton5.Text = "mała";
 			// 
 			// radioButton6
 			// 
-			radioButton6.Location = new Point(0, 24);
-			radioButton6.Size = new Size(56, 24);
+			radioButton6.Location = new Point(72, 24);
+			radioButton6.Size = new Size(64, 24);
 			radioButton6.TabIndex = 5;
 			radioButton6.Text = "inna";
 			// 
 			// InnaWielkosc
 			// 
-			InnaWielkosc.Location = new Point(64, 40);
-			InnaWielkosc.Size = new Size(496, 20);
+			InnaWielkosc.Location = new Point(144, 40);
+			InnaWielkosc.Size = new Size(536, 20);
 			InnaWielkosc.TabIndex = 1;
 			// 
 			// KurczliwoscGroup
@@ -203,35 +203,35 @@ namespace Lormebex.EchoDzieci
 			// 
 			radioButton7.Checked = true;
 			radioButton7.Location = new Point(8, 16);
-			radioButton7.Size = new Size(88, 24);
+			radioButton7.Size = new Size(100, 24);
 			radioButton7.TabIndex = 0;
 			radioButton7.Text = "prawidłowa";
 			// 
 			// radioButton8
 			// 
-			radioButton8.Location = new Point(96, 16);
-			radioButton8.Size = new Size(96, 24);
+			radioButton8.Location = new Point(112, 16);
+			radioButton8.Size = new Size(112, 24);
 			radioButton8.TabIndex = 1;
 			radioButton8.Text = "upośledzona";
 			// 
 			// radioButton9
 			// 
-			radioButton9.Location = new Point(192, 16);
-			radioButton9.Size = new Size(80, 24);
+			radioButton9.Location = new Point(228, 16);
+			radioButton9.Size = new Size(96, 24);
 			radioButton9.TabIndex = 2;
 			radioButton9.Text = "wzmożona";
 			// 
 			// radioButton10
 			// 
-			radioButton10.Location = new Point(272, 16);
-			radioButton10.Size = new Size(56, 24);
+			radioButton10.Location = new Point(328, 16);
+			radioButton10.Size = new Size(64, 24);
 			radioButton10.TabIndex = 3;
 			radioButton10.Text = "inna";
 			// 
 			// Kurczliwosc
 			// 
-			Kurczliwosc.Location = new Point(328, 16);
-			Kurczliwosc.Size = new Size(360, 20);
+			Kurczliwosc.Location = new Point(400, 16);
+			Kurczliwosc.Size = new Size(288, 20);
 			Kurczliwosc.TabIndex = 4;
 			// 
 			// DrogaGroup
@@ -248,21 +248,21 @@ namespace Lormebex.EchoDzieci
 			// 
 			radioButton11.Checked = true;
 			radioButton11.Location = new Point(8, 16);
-			radioButton11.Size = new Size(88, 24);
+			radioButton11.Size = new Size(100, 24);
 			radioButton11.TabIndex = 0;
 			radioButton11.Text = "prawidłowa";
 			// 
 			// radioButton12
 			// 
-			radioButton12.Location = new Point(96, 16);
-			radioButton12.Size = new Size(96, 24);
+			radioButton12.Location = new Point(112, 16);
+			radioButton12.Size = new Size(120, 24);
 			radioButton12.TabIndex = 1;
 			radioButton12.Text = "nieprawidłowa";
 			// 
 			// Droga
 			// 
-			Droga.Location = new Point(192, 16);
-			Droga.Size = new Size(496, 20);
+			Droga.Location = new Point(236, 16);
+			Droga.Size = new Size(452, 20);
 			Droga.TabIndex = 2;
 			// 
 			// label3
