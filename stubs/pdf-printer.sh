@@ -7,7 +7,7 @@ if ! command -v cupsd >/dev/null || [ ! -e /usr/lib/cups/backend/cups-pdf ]; the
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y cups printer-driver-cups-pdf
 fi
-pgrep -x cupsd >/dev/null || cupsd
-for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
+lpstat -r 2>/dev/null | grep -q "scheduler is running" || cupsd
+for i in $(seq 1 40); do lpstat -r 2>/dev/null | grep -q "scheduler is running" && break; sleep 0.5; done
 lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d PDF
