@@ -52,6 +52,11 @@ namespace Lormebex.EchoDzieci
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			if( disposing && components != null )
+			{
+				components.Dispose();
+			}
+			base.Dispose( disposing );
 		}
 
 		#region Component Designer generated code

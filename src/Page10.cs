@@ -952,10 +952,11 @@ namespace Lormebex.EchoDzieci
 
 		private void PredkoscMaks_TextChanged(object sender, EventArgs e)
 		{
-			// Simplified pressure-gradient formula, 4·v²: a value of 2 gives 16, and 2.5 gives 25.
+			// Simplified pressure-gradient formula, 4·v² with v in m/s; the box takes cm/s, so a
+			// value of 200 gives 16, and 250 gives 25.
 			// Updates on every keystroke, so Gradient always follows the current text of
 			// PredkoscMaks.
-			double x = 4 * PredkoscMaks.DoubleValue * PredkoscMaks.DoubleValue;
+			double x = 4 * PredkoscMaks.DoubleValue * PredkoscMaks.DoubleValue / 10000;
 			// Invariant culture keeps a dot as the decimal separator whatever the system locale.
 			// At most two decimals are shown, with trailing zeros dropped: 12.5 stays "12.5" and
 			// 16 becomes "16".

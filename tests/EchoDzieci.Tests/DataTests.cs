@@ -18,7 +18,7 @@ namespace Lormebex.EchoDzieci.Tests
 			pages.Page3.CzesciowySplyw.Text = "do żyły głównej górnej";
 			Exam.Pick(pages.Page10.TetniczyGroup, "drożny");
 			Exam.Pick(pages.Page10.TetniczyGroup, "przepływ prawo-lewy");
-			pages.Page10.PredkoscMaks.Text = "1,5";
+			pages.Page10.PredkoscMaks.Text = "150";
 			pages.PageSuma.listBoxLekKons.SetItemChecked(0, true);
 			pages.PageSuma.listBoxLekKons.SetItemChecked(2, true);
 
@@ -29,7 +29,7 @@ namespace Lormebex.EchoDzieci.Tests
 			Assert.Equal("do żyły głównej górnej", module.Data[D.BO_CZESCIOWY_SPLYW_KEY]);
 			Assert.Equal(2, module.Data[D.TETNICZY_KEY]);
 			Assert.Equal(2, module.Data[D.TETNICZY_PRZEP_KEY]);
-			Assert.Equal(1.5, module.Data[D.PREDKOSC_KEY]);
+			Assert.Equal(150d, module.Data[D.PREDKOSC_KEY]);
 			Assert.Equal(9d, module.Data[D.GRADIENT_KEY]);
 			string[] doctors = { (string)pages.PageSuma.listBoxLekKons.Items[0], (string)pages.PageSuma.listBoxLekKons.Items[2] };
 			Assert.Equal(doctors[0] + "\n" + doctors[1], module.Data[D.LEKARZEKONS]);
@@ -47,7 +47,7 @@ namespace Lormebex.EchoDzieci.Tests
 			Assert.True(again.Page3.CzesciowyRadio.Checked);
 			Assert.Equal("do żyły głównej górnej", again.Page3.CzesciowySplyw.Text);
 			Assert.True(again.Page10.radioButton5.Checked);
-			Assert.Equal("1.5", again.Page10.PredkoscMaks.Text);
+			Assert.Equal("150", again.Page10.PredkoscMaks.Text);
 			Assert.Equal(new object[] { doctors[0], doctors[1] }, new ArrayListOf(again.PageSuma.listBoxLekKons.CheckedItems).Items);
 		}
 

@@ -32,7 +32,7 @@ namespace Lormebex.EchoDzieci.Tests
 			Assert.False(page.PredkoscPanel.Enabled);
 
 			Exam.Pick(page.TetniczyGroup, "drożny");
-			page.PredkoscMaks.Text = "2,5";
+			page.PredkoscMaks.Text = "250";
 
 			Assert.True(page.PredkoscPanel.Enabled);
 			Assert.Equal("25", page.Gradient.Text);

@@ -42,5 +42,21 @@ namespace Lormebex.EchoDzieci.Tests
 			Assert.True(tabs.IsDisposed);
 			Assert.Null(module.Data);
 		}
+
+		[Fact]
+		public void ClosingTheWindowFreesTheFormAndItsPages()
+		{
+			User.Current = new User("lek. Test");
+			EchoDzieciModule module = new EchoDzieciModule();
+			Form window = Program.CreateWindow(module);
+			EchoDzieciControl control = (EchoDzieciControl)module.Control;
+			window.Show();
+
+			window.Close();
+
+			Assert.Null(module.Data);
+			Assert.True(control.IsDisposed);
+			Assert.True(control.PageSuma.IsDisposed);
+		}
 	}
 }
