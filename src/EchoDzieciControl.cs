@@ -96,18 +96,14 @@ namespace Lormebex.EchoDzieci
 		/// </summary>
 		private void Page1_BSAChanged(Lormebex.Echo.Page1 page1, double bsa)
 		{
-			EchoDzieciControl bRoot = this;
-			if (bRoot != null)
-			{
-				bRoot.Page4.MModeNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LP);
-				bRoot.Page5.LVDNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LKR);
-				bRoot.Page5.LVSNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LKS);
-				bRoot.Page5.PrzegrodaRozkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PMKR);
-				bRoot.Page5.PrzegrodaSkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PMKS);
-				bRoot.Page5.TylnaRozkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.TSR);
-				bRoot.Page5.TylnaSkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.TSS);
-                bRoot.Page6.RVDNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PKR);
-            }
+			Page4.MModeNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LP);
+			Page5.LVDNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LKR);
+			Page5.LVSNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.LKS);
+			Page5.PrzegrodaRozkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PMKR);
+			Page5.PrzegrodaSkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PMKS);
+			Page5.TylnaRozkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.TSR);
+			Page5.TylnaSkurczNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.TSS);
+            Page6.RVDNorma.Text = Lormebex.Common.Normy.Norma(bsa, Lormebex.Common.Normy.PKR);
 		}
 	}
 }
