@@ -1020,7 +1020,6 @@ namespace Lormebex.EchoDzieci
 		/// </summary>
 		public override Printing.Render FillRender(Lormebex.Printing.Render render)
 		{
-			CultureInfo c = CultureInfo.InvariantCulture;
 			render = base.FillRender(render);
 
 			render.Font(Lormebex.Printing.Render.DefaultBoldFont);
@@ -1624,8 +1623,8 @@ namespace Lormebex.EchoDzieci
 					{
 						render.Write("prawo-lewy");
 					}
-					render.Write(", maksymalna prędkość przepływu przez VSD: " + GetDouble(LK_PRZEDK_PLYN_KEY).ToString("0.##", c) + "\u00A0m/s");
-					render.Write(", maksymalny gradient międzykomorowy " + GetDouble(LK_GRADIENT_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
+					render.Write(", maksymalna prędkość przepływu przez VSD: " + GetDouble(LK_PRZEDK_PLYN_KEY).ToString("0.##", INV) + "\u00A0m/s");
+					render.Write(", maksymalny gradient międzykomorowy " + GetDouble(LK_GRADIENT_KEY).ToString("0.##", INV) + "\u00A0mmHg. ");
 				}
 			}
 			render.Write("Tylna ściana - grubość (LVPW): ");
@@ -1955,12 +1954,12 @@ namespace Lormebex.EchoDzieci
 				render.Write(". ");
 				if (!EmptyVal(PK_PRED_SRED_KEY))
 				{
-					render.Write("Prędkość średnia " + GetDouble(PK_PRED_SRED_KEY).ToString("0.##", c) + "\u00A0cm/s. ");
+					render.Write("Prędkość średnia " + GetDouble(PK_PRED_SRED_KEY).ToString("0.##", INV) + "\u00A0cm/s. ");
 				}
 
 				if (!EmptyVal(PK_GRAD_SRED_KEY))
 				{
-					render.Write("Gradient średni " + GetDouble(PK_GRAD_SRED_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
+					render.Write("Gradient średni " + GetDouble(PK_GRAD_SRED_KEY).ToString("0.##", INV) + "\u00A0mmHg. ");
 				}
 
 				render.Write("Pole powierzchni: " + GetDouble(PK_POLE_KEY).ToString(INV) + "\u00A0cm². ");
@@ -2057,11 +2056,11 @@ namespace Lormebex.EchoDzieci
 				render.Font(Lormebex.Printing.Render.DefaultFont);
 				if (!EmptyVal(ZT_PREDKOSC_SRED_KEY))
 				{
-					render.Write("Prędkość średnia " + GetDouble(ZT_PREDKOSC_SRED_KEY).ToString("0.##", c) + "\u00A0cm/s. ");
+					render.Write("Prędkość średnia " + GetDouble(ZT_PREDKOSC_SRED_KEY).ToString("0.##", INV) + "\u00A0cm/s. ");
 				}
 				if (!EmptyVal(ZT_GRADIENT_SRED_KEY))
 				{
-					render.Write("Gradient średni " + GetDouble(ZT_GRADIENT_SRED_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
+					render.Write("Gradient średni " + GetDouble(ZT_GRADIENT_SRED_KEY).ToString("0.##", INV) + "\u00A0mmHg. ");
 				}
 			}
 			if (!EmptyVal(ZT_KOMENT_KEY))
@@ -2172,11 +2171,11 @@ namespace Lormebex.EchoDzieci
 				render.Font(Lormebex.Printing.Render.DefaultFont);
 				if (!EmptyVal(ZA_PRED_MAX_KEY))
 				{
-					render.Write("Prędkość: maksymalna " + GetDouble(ZA_PRED_MAX_KEY).ToString("0.##", c) + "\u00A0cm/s. ");
+					render.Write("Prędkość: maksymalna " + GetDouble(ZA_PRED_MAX_KEY).ToString("0.##", INV) + "\u00A0cm/s. ");
 				}
 				if (!EmptyVal(ZA_GRAD_MAX_KEY))
 				{
-					render.Write("Gradient: maksymalny " + GetDouble(ZA_GRAD_MAX_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
+					render.Write("Gradient: maksymalny " + GetDouble(ZA_GRAD_MAX_KEY).ToString("0.##", INV) + "\u00A0mmHg. ");
 				}
 				if (!EmptyVal(ZA_POLE_KEY))
 				{
@@ -2245,11 +2244,11 @@ namespace Lormebex.EchoDzieci
 				render.Write(Strings.GetString(val, Strings.EchoDzieci.ZA_ZWEZENIE_CIESNI));
 				if (!EmptyVal(ZA_CIESN_PRED_MAX_KEY))
 				{
-					render.Write(". Prędkość: maksymalna " + GetDouble(ZA_CIESN_PRED_MAX_KEY).ToString("0.##", c) + "\u00A0cm/s");
+					render.Write(". Prędkość: maksymalna " + GetDouble(ZA_CIESN_PRED_MAX_KEY).ToString("0.##", INV) + "\u00A0cm/s");
 				}
 				if (!EmptyVal(ZA_CIESN_GRAD_MAX_KEY))
 				{
-					render.Write(". Gradient: maksymalny " + GetDouble(ZA_CIESN_GRAD_MAX_KEY).ToString("0.##", c) + "\u00A0mmHg");
+					render.Write(". Gradient: maksymalny " + GetDouble(ZA_CIESN_GRAD_MAX_KEY).ToString("0.##", INV) + "\u00A0mmHg");
 				}
 			}
 			render.Write(". ");
@@ -2362,11 +2361,11 @@ namespace Lormebex.EchoDzieci
 				render.Font(Lormebex.Printing.Render.DefaultFont);
 				if (!EmptyVal(ZP_PREDKOSC_MAX_KEY))
 				{
-					render.Write("Prędkość: maksymalna " + GetDouble(ZP_PREDKOSC_MAX_KEY).ToString("0.##", c) + "\u00A0cm/s. ");
+					render.Write("Prędkość: maksymalna " + GetDouble(ZP_PREDKOSC_MAX_KEY).ToString("0.##", INV) + "\u00A0cm/s. ");
 				}
 				if (!EmptyVal(ZP_GRADIENT_MAX_KEY))
 				{
-					render.Write("Gradient: maksymalny " + GetDouble(ZP_GRADIENT_MAX_KEY).ToString("0.##", c) + "\u00A0mmHg. ");
+					render.Write("Gradient: maksymalny " + GetDouble(ZP_GRADIENT_MAX_KEY).ToString("0.##", INV) + "\u00A0mmHg. ");
 				}
 			}
 			if (GetBool(ZP_PIEN_OB_KEY))
@@ -2463,8 +2462,8 @@ namespace Lormebex.EchoDzieci
 			// Velocity and gradient are printed only for a patent duct (2).
 			if (GetInt(TETNICZY_KEY) == 2)
 			{
-				render.Write(", prędkość maksymalna: " + GetDouble(PREDKOSC_KEY).ToString("0.##", c) + "\u00A0cm/s");
-				render.Write(", gradient Ao-PA: " + GetDouble(GRADIENT_KEY).ToString("0.##", c) + "\u00A0mmHg");
+				render.Write(", prędkość maksymalna: " + GetDouble(PREDKOSC_KEY).ToString("0.##", INV) + "\u00A0cm/s");
+				render.Write(", gradient Ao-PA: " + GetDouble(GRADIENT_KEY).ToString("0.##", INV) + "\u00A0mmHg");
 			}
 			render.Write(". ");
 
