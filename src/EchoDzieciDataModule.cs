@@ -923,14 +923,14 @@ namespace Lormebex.EchoDzieci
 			base.GetData(control);
 			if (control is Lormebex.Common.PageSuma)
 			{
-				Lormebex.Common.PageSuma v = (Lormebex.Common.PageSuma)control;
-				this[WNIOSKI] = v.Wnioski.Text;
-				this[INNEMATERIALY] = v.textBoxInneMaterialy.Text;
-				this[INNE] = v.textBoxZalecenia.Text;
+				Lormebex.Common.PageSuma pageSuma = (Lormebex.Common.PageSuma)control;
+				this[WNIOSKI] = pageSuma.Wnioski.Text;
+				this[INNEMATERIALY] = pageSuma.textBoxInneMaterialy.Text;
+				this[INNE] = pageSuma.textBoxZalecenia.Text;
 
 				string lekarz = "";
 
-				lekarz = v.comboBoxLekKier.Text;
+				lekarz = pageSuma.comboBoxLekKier.Text;
 
 				this[LEKARZEKIER] = lekarz;
 
@@ -938,7 +938,7 @@ namespace Lormebex.EchoDzieci
 
 				// Checked consultants are joined with '\n' so SetData can split them back. The
 				// trailing '\n' is cut off below. With none checked the stored value stays "".
-				foreach (string s in v.listBoxLekKons.CheckedItems)
+				foreach (string s in pageSuma.listBoxLekKons.CheckedItems)
 				{
 					lekarz = lekarz + s + "\n";
 				}
@@ -962,18 +962,18 @@ namespace Lormebex.EchoDzieci
 			base.SetData(control);
 			if (control is Lormebex.Common.PageSuma)
 			{
-				Lormebex.Common.PageSuma v = (Lormebex.Common.PageSuma)control;
-				v.Wnioski.Text = this.GetString(WNIOSKI);
-				v.textBoxInneMaterialy.Text = this.GetString(INNEMATERIALY);
-				v.textBoxZalecenia.Text = this.GetString(INNE);
+				Lormebex.Common.PageSuma pageSuma = (Lormebex.Common.PageSuma)control;
+				pageSuma.Wnioski.Text = this.GetString(WNIOSKI);
+				pageSuma.textBoxInneMaterialy.Text = this.GetString(INNEMATERIALY);
+				pageSuma.textBoxZalecenia.Text = this.GetString(INNE);
 
 				string lekarz = GetString(LEKARZEKIER);
 
 				// A stored lead doctor is shown only if still in the combo list. Otherwise the
 				// combo keeps whatever text it had.
-				if (v.comboBoxLekKier.Items.Contains(lekarz))
+				if (pageSuma.comboBoxLekKier.Items.Contains(lekarz))
 				{
-					v.comboBoxLekKier.Text = lekarz;
+					pageSuma.comboBoxLekKier.Text = lekarz;
 				}
 
 				lekarz = this.GetString(LEKARZEKONS);
@@ -984,14 +984,14 @@ namespace Lormebex.EchoDzieci
 
 				// This clears the selection highlight only; check marks already set are not
 				// removed here.
-				v.listBoxLekKons.ClearSelected();
+				pageSuma.listBoxLekKons.ClearSelected();
 
 				foreach (string s in lekarze)
 				{
-					int i = v.listBoxLekKons.Items.IndexOf(s);
+					int i = pageSuma.listBoxLekKons.Items.IndexOf(s);
 					if (i >= 0)
 					{
-						v.listBoxLekKons.SetItemChecked(i, true);
+						pageSuma.listBoxLekKons.SetItemChecked(i, true);
 					}
 				}
 			}
