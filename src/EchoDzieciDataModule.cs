@@ -928,13 +928,9 @@ namespace Lormebex.EchoDzieci
 				this[INNEMATERIALY] = pageSuma.textBoxInneMaterialy.Text;
 				this[INNE] = pageSuma.textBoxZalecenia.Text;
 
+				this[LEKARZEKIER] = pageSuma.comboBoxLekKier.Text;
+
 				string lekarz = "";
-
-				lekarz = pageSuma.comboBoxLekKier.Text;
-
-				this[LEKARZEKIER] = lekarz;
-
-				lekarz = "";
 
 				// Checked consultants are joined with '\n' so SetData can split them back. The
 				// trailing '\n' is cut off below. With none checked the stored value stays "".
