@@ -1685,7 +1685,7 @@ namespace Lormebex.EchoDzieci
 				val = GetInt(LK_CZYNNOSC_KEY);
 
 				string inna = "";
-				string odcinkowe = "";
+				string czynnosc = "";
 
 				// LK_CZYNNOSC_KEY is a bit set. The 8 bit means "other" (free text in
 				// LK_INNA_CZYNNOSC_KEY), and the 16 bit means segmental disorders
@@ -1714,14 +1714,14 @@ namespace Lormebex.EchoDzieci
 				// The table text comes first, then a comma only if it is non-empty, then the
 				// other/segmental text. If only 8 or 16 is set, the sentence starts directly with
 				// that text.
-				odcinkowe = Strings.GetCombination(val, Strings.EchoDzieci.LK_CZYNNOSC_KEY);
+				czynnosc = Strings.GetCombination(val, Strings.EchoDzieci.LK_CZYNNOSC_KEY);
 
-				if(odcinkowe != "")
-					odcinkowe += ", ";
+				if(czynnosc != "")
+					czynnosc += ", ";
 
-				odcinkowe += inna;
+				czynnosc += inna;
 
-				render.Write(odcinkowe);
+				render.Write(czynnosc);
 				
 				render.Write(". ");
 			}
